@@ -55,11 +55,12 @@ namespace BaltieProject
 			int factorial= 1;
 			
 			// Zero or negative input skips the loop, leaving 1. For example, 4 gives 1*2*3*4 = 24.
+			// From 13 on the factorial passes int and throws OverflowException, which Main prints too.
 			if(cislo>0)
 			{
 				for (int i=1; i<=cislo; i++)
 				{
-					factorial *= i;
+					factorial = checked(factorial * i);
 				}
 			}
 			Console.WriteLine("Faktoriál je "+factorial);
